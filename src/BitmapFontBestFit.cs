@@ -4,6 +4,11 @@ using UnityEngine.UI;
 namespace FenleZo {
 public partial class BitmapFontBestFit : MonoBehaviour
 {
+	public int min_size, max_size, base_font_size;
+	public Vector2 base_size;
+	float base_size_area;
+	RectTransform rt;
+	Text txt;
 
 	public BitmapFontBestFit()
 	{
